@@ -1,0 +1,31 @@
+#!/usr/bin/env bash
+# Builds BrivoTo and starts it with its stand-ins: PostgreSQL (role, database and schema made when
+# missing) and the BuzzNetServisi SOAP stand-in, which the program reaches through http_proxy.
+# "./run.sh test" runs the tests with the same stand-ins instead of starting the program.
+set -e
+cd "$(dirname "$0")"
+port=${BUZZNET_PORT:-8731}
+data=$(realpath "${BUZZNET_DATA:-stubs/BuzzNetServisi/kullanicilar.xml}")
+
+[ -n "$(pg_lsclusters -h)" ] || pg_createcluster "$(ls /usr/lib/postgresql | sort -n | tail -1)" main
+read -r version cluster _ < <(pg_lsclusters -h | head -1)
+pg_ctlcluster "$version" "$cluster" start 2>/dev/null || true
+sql() { runuser -u postgres -- psql -qtAc "$1"; }
+sql "SELECT 1 FROM pg_roles WHERE rolname = 'buznet'" | grep -q 1 || sql "CREATE ROLE buznet LOGIN PASSWORD 'buznet'"
+sql "SELECT 1 FROM pg_database WHERE datname = 'buznet'" | grep -q 1 || sql "CREATE DATABASE buznet OWNER buznet"
+PGPASSWORD=buznet PGOPTIONS='-c client_min_messages=warning' psql -h localhost -U buznet -d buznet -q -f src/schema.sql
+
+dotnet build -nologo -v q stubs/BuzzNetServisi
+dotnet build -nologo -v q "$([ "$1" = test ] && echo tests || echo src)"
+
+mono stubs/BuzzNetServisi/bin/Debug/net48/BuzzNetServisi.exe "$port" "$data" &
+stand_in=$!
+trap 'kill $stand_in' EXIT
+for _ in $(seq 50); do (: < /dev/tcp/127.0.0.1/$port) 2>/dev/null && break; sleep 0.2; done
+export http_proxy=http://127.0.0.1:$port MONO_IOMAP=all
+mkdir -p "$HOME/Desktop"
+if [ "$1" = test ]; then
+  dotnet test tests --no-build
+else
+  mono src/bin/Debug/net48/BrivoTo.exe
+fi
