@@ -66,8 +66,8 @@ namespace BrivoTo
                                     barkodNo = barkodNo.Remove(0, 2);
                                     if (barkodNo.IndexOf("17") > 0)
                                     {
-                                        barkod.SerNo += barkodNo.Substring(0, barkodNo.IndexOf("17") - 1);
-                                        barkodNo = barkodNo.Remove(0, barkodNo.IndexOf("17") - 1);
+                                        barkod.SerNo += barkodNo.Substring(0, barkodNo.IndexOf("17"));
+                                        barkodNo = barkodNo.Remove(0, barkodNo.IndexOf("17"));
                                     }
                                     else
                                         break;

@@ -18,7 +18,7 @@ namespace DevExpress.XtraGrid
 {
     public partial class GridControl
     {
-        const float Margin = 30, LineHeight = 16;
+        const float PageMargin = 30, LineHeight = 16;
 
         List<GridColumn> ExportColumns { get { return mainView is GridView view ? view.VisibleColumns : new List<GridColumn>(); } }
         List<ViewRow> ExportRows { get { return mainView is GridView view ? view.BuildRows() : new List<ViewRow>(); } }
@@ -28,16 +28,16 @@ namespace DevExpress.XtraGrid
         static int LayOutPage(List<GridColumn> columns, List<ViewRow> rows, int next, float width, float height,
             Action<string, float, float, float, bool> drawText)
         {
-            float scale = (width - 2 * Margin) / Math.Max(1, columns.Sum(c => c.Width));
-            float y = Margin;
-            float x = Margin;
+            float scale = (width - 2 * PageMargin) / Math.Max(1, columns.Sum(c => c.Width));
+            float y = PageMargin;
+            float x = PageMargin;
             foreach (GridColumn c in columns) { drawText(c.Caption, x, y, c.Width * scale, true); x += c.Width * scale; }
             y += LineHeight * 1.5f;
-            for (; next < rows.Count && y + LineHeight <= height - Margin; next++, y += LineHeight)
+            for (; next < rows.Count && y + LineHeight <= height - PageMargin; next++, y += LineHeight)
             {
                 ViewRow r = rows[next];
-                if (r.IsGroup) { drawText(r.Cells[0], Margin, y, width - 2 * Margin, true); continue; }
-                x = Margin;
+                if (r.IsGroup) { drawText(r.Cells[0], PageMargin, y, width - 2 * PageMargin, true); continue; }
+                x = PageMargin;
                 for (int i = 0; i < columns.Count; i++) { drawText(r.Cells[i], x, y, columns[i].Width * scale, false); x += columns[i].Width * scale; }
             }
             return next;
