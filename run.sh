@@ -15,6 +15,11 @@ sql "SELECT 1 FROM pg_roles WHERE rolname = 'buznet'" | grep -q 1 || sql "CREATE
 sql "SELECT 1 FROM pg_database WHERE datname = 'buznet'" | grep -q 1 || sql "CREATE DATABASE buznet OWNER buznet"
 PGPASSWORD=buznet PGOPTIONS='-c client_min_messages=warning' psql -h localhost -U buznet -d buznet -q -f src/schema.sql
 
+# The report's print preview needs a printer under Mono: CUPS with a PDF printer when there is none.
+pgrep -x cupsd > /dev/null || cupsd
+for _ in $(seq 50); do lpstat -r 2>/dev/null | grep -q "is running" && break; sleep 0.2; done
+lpstat -d 2>/dev/null | grep -q "destination:" || { lpadmin -p PDF -v cups-pdf:/ -m lsb/usr/cups-pdf/CUPS-PDF_noopt.ppd -E 2>/dev/null; lpadmin -d PDF; }
+
 dotnet build -nologo -v q stubs/BuzzNetServisi
 dotnet build -nologo -v q "$([ "$1" = test ] && echo tests || echo src)"
 

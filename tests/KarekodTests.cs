@@ -8,13 +8,13 @@ using Xunit;
 namespace BrivoTo.Tests
 {
     /// <summary>uc_karekod in the main window, on the PostgreSQL stand-in with cabinets 11 and 12 and one active drug.</summary>
-    public class KarekodTests : IDisposable
+    public abstract class MainScreen : IDisposable
     {
         public const string Barkod = "08699999999999";
         public const string Karekod = "01" + Barkod + "21ABCDEF1234" + "17261231" + "10LOT90000001";
         protected readonly uc_karekod screen;
 
-        public KarekodTests()
+        protected MainScreen()
         {
             Db.Reset();
             Db.Execute("INSERT INTO TBLKULLANICI (ID, KULLANICIKODU, SIFRE) VALUES (1, 'eczane', '1234')");
@@ -36,9 +36,17 @@ namespace BrivoTo.Tests
                 + "VALUES (1, ?, ?, ?, '261231', '2026-12-31', 'LOT1', 1, ?, ?, ?)", when, Barkod, serial, durum, dolapId, islemTipi);
         }
 
-        System.Collections.Generic.List<string> Book(string tab, string codeBox, string button, string code)
+        protected void ShowTab(string tab)
         {
             Get<DevExpress.XtraTab.XtraTabControl>("tc_kareKod").SelectedTabPage = Get<DevExpress.XtraTab.XtraTabPage>(tab);
+        }
+    }
+
+    public class KarekodTests : MainScreen
+    {
+        System.Collections.Generic.List<string> Book(string tab, string codeBox, string button, string code)
+        {
+            ShowTab(tab);
             Get<TextEdit>(codeBox).Text = code;
             return Ui.Messages(() => Get<SimpleButton>(button).PerformClick());
         }
@@ -67,7 +75,7 @@ namespace BrivoTo.Tests
         {
             Get<DateEdit>("de_girisBelgeTarihi").DateTime = new DateTime(2026, 12, 1);
             Get<TextEdit>("txt_girisbelgeNo").Text = "F-42";
-            Get<DevExpress.XtraTab.XtraTabControl>("tc_kareKod").SelectedTabPage = Get<DevExpress.XtraTab.XtraTabPage>("tp_giris");
+            ShowTab("tp_giris");
             Get<TextEdit>("txt_girisBarkod").Text = Karekod;
 
             Assert.Empty(Ui.Messages(() => Ui.Call(screen, "txt_girisBarkod_KeyDown", null, new KeyEventArgs(Keys.Return))));

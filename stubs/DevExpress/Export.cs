@@ -56,7 +56,13 @@ namespace DevExpress.XtraGrid
                 page.Orientation = PdfSharpCore.PageOrientation.Landscape;
                 using (XGraphics g = XGraphics.FromPdfPage(page))
                     next = LayOutPage(columns, rows, next, (float)page.Width.Point, (float)page.Height.Point, (text, x, y, w, isBold) =>
-                        g.DrawString(text ?? "", isBold ? bold : regular, XBrushes.Black, new XRect(x, y, w - 2, LineHeight), XStringFormats.TopLeft));
+                    {
+                        XRect cell = new XRect(x, y, w - 2, LineHeight);
+                        g.Save();
+                        g.IntersectClip(cell);
+                        g.DrawString(text ?? "", isBold ? bold : regular, XBrushes.Black, cell, XStringFormats.TopLeft);
+                        g.Restore();
+                    });
             }
             while (next < rows.Count);
             document.Save(filePath);
@@ -87,7 +93,7 @@ namespace DevExpress.XtraGrid
             int next = 0;
             using (Font regular = new Font(Font.FontFamily, 7), bold = new Font(Font.FontFamily, 7, FontStyle.Bold))
             using (PrintDocument document = new PrintDocument())
-            using (PrintPreviewDialog dialog = new PrintPreviewDialog { Document = document })
+            using (PrintPreviewDialog dialog = new PrintPreviewDialog { Document = document, Width = 900, Height = 700 })
             {
                 document.DefaultPageSettings.Landscape = true;
                 document.BeginPrint += (s, e) => next = 0;

@@ -32,6 +32,17 @@ namespace DevExpress.XtraGrid
         public GridControl()
         {
             Controls.Add(table);
+            table.RowPostPaint += PaintGroupRow;
+        }
+
+        /// <summary>A group row's text spans the whole row.</summary>
+        void PaintGroupRow(object sender, DataGridViewRowPostPaintEventArgs e)
+        {
+            DataGridViewRow row = table.Rows[e.RowIndex];
+            if (!(row.Tag is string text)) return;
+            Rectangle bounds = new Rectangle(e.RowBounds.X + 1, e.RowBounds.Y + 1, table.Columns.GetColumnsWidth(DataGridViewElementStates.Visible) - 2, e.RowBounds.Height - 3);
+            e.Graphics.FillRectangle(SystemBrushes.Control, bounds);
+            TextRenderer.DrawText(e.Graphics, text, row.DefaultCellStyle.Font, bounds, SystemColors.ControlText, TextFormatFlags.VerticalCenter | TextFormatFlags.Left);
         }
 
         public Control EmbeddedNavigator { get; } = new Control();
@@ -84,7 +95,9 @@ namespace DevExpress.XtraGrid
             foreach (ViewRow r in view.BuildRows())
             {
                 int i = table.Rows.Add(r.Cells);
-                if (r.IsGroup) table.Rows[i].DefaultCellStyle.Font = new Font(Font, FontStyle.Bold);
+                if (!r.IsGroup) continue;
+                table.Rows[i].DefaultCellStyle.Font = new Font(Font, FontStyle.Bold);
+                table.Rows[i].Tag = r.Cells[0];
             }
         }
 
@@ -104,11 +117,16 @@ namespace DevExpress.XtraGrid.Columns
 {
     public class GridColumn
     {
+        static int assignments;
+        int visibleIndex = -1;
+
         public string Name { get; set; }
         public string Caption { get; set; } = "";
         public string FieldName { get; set; } = "";
         public bool Visible { get; set; }
-        public int VisibleIndex { get; set; } = -1;
+        /// <summary>A column given an index takes that place; the one that held it moves after it.</summary>
+        public int VisibleIndex { get { return visibleIndex; } set { visibleIndex = value; Assigned = ++assignments; } }
+        internal int Assigned { get; private set; }
         public int Width { get; set; } = 75;
         public ColumnFilterMode FilterMode { get; set; }
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
@@ -212,10 +230,10 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         IEnumerable<GridColumn> GroupColumns { get { return SortInfo.Take(GroupCount).Select(s => s.Column); } }
 
-        /// <summary>Visible columns by VisibleIndex; grouped columns show in the group rows instead.</summary>
+        /// <summary>Visible columns by VisibleIndex; the grouped columns also head the group rows.</summary>
         internal List<GridColumn> VisibleColumns
         {
-            get { return Columns.Where(c => c.Visible && c.VisibleIndex >= 0 && !GroupColumns.Contains(c)).OrderBy(c => c.VisibleIndex).ToList(); }
+            get { return Columns.Where(c => c.Visible && c.VisibleIndex >= 0).OrderBy(c => c.VisibleIndex).ThenByDescending(c => c.Assigned).ToList(); }
         }
 
         /// <summary>The source item of a data row (rows counted in the order shown), null for others.</summary>
