@@ -204,13 +204,21 @@ namespace DevExpress.XtraEditors
 
     public class TextEdit : BaseEdit
     {
-        bool showing;
+        bool showing, typing;
 
         public TextEdit() : this(new RepositoryItemTextEdit()) { }
         protected TextEdit(RepositoryItemTextEdit properties) : this(new TextBox(), properties) { }
         protected TextEdit(Control inner, RepositoryItemTextEdit properties) : base(inner, properties)
         {
-            inner.TextChanged += (s, e) => { if (!showing) EditValue = inner.Text; };
+            // What the user types stays as typed; the value is shown in its own form when the editor is left.
+            inner.TextChanged += (s, e) =>
+            {
+                if (showing) return;
+                typing = true;
+                try { EditValue = inner.Text; }
+                finally { typing = false; }
+            };
+            inner.Leave += (s, e) => ShowValue();
         }
 
         public RepositoryItemTextEdit Properties { get { return (RepositoryItemTextEdit)RepositoryProperties; } }
@@ -223,6 +231,7 @@ namespace DevExpress.XtraEditors
 
         protected override void ShowValue()
         {
+            if (typing) return;
             showing = true;
             Inner.Text = FormatValue(EditValue);
             showing = false;

@@ -32,17 +32,6 @@ namespace DevExpress.XtraGrid
         public GridControl()
         {
             Controls.Add(table);
-            table.RowPostPaint += PaintGroupRow;
-        }
-
-        /// <summary>A group row's text spans the whole row.</summary>
-        void PaintGroupRow(object sender, DataGridViewRowPostPaintEventArgs e)
-        {
-            DataGridViewRow row = table.Rows[e.RowIndex];
-            if (!(row.Tag is string text)) return;
-            Rectangle bounds = new Rectangle(e.RowBounds.X + 1, e.RowBounds.Y + 1, table.Columns.GetColumnsWidth(DataGridViewElementStates.Visible) - 2, e.RowBounds.Height - 3);
-            e.Graphics.FillRectangle(SystemBrushes.Control, bounds);
-            TextRenderer.DrawText(e.Graphics, text, row.DefaultCellStyle.Font, bounds, SystemColors.ControlText, TextFormatFlags.VerticalCenter | TextFormatFlags.Left);
         }
 
         public Control EmbeddedNavigator { get; } = new Control();
@@ -95,9 +84,7 @@ namespace DevExpress.XtraGrid
             foreach (ViewRow r in view.BuildRows())
             {
                 int i = table.Rows.Add(r.Cells);
-                if (!r.IsGroup) continue;
-                table.Rows[i].DefaultCellStyle.Font = new Font(Font, FontStyle.Bold);
-                table.Rows[i].Tag = r.Cells[0];
+                if (r.IsGroup) table.Rows[i].DefaultCellStyle.Font = new Font(Font, FontStyle.Bold);
             }
         }
 
