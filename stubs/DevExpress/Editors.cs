@@ -6,6 +6,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
@@ -300,17 +301,35 @@ namespace DevExpress.XtraEditors
         protected override void ApplyProperties() { Inner.Text = Properties.Caption; }
     }
 
-    /// <summary>A drop-down list over Properties.Items; EditValue is the chosen item.</summary>
-    public class ComboBoxEdit : BaseEdit
+    /// <summary>An editor over a drop-down list: the list's texts, and the index of EditValue among them.</summary>
+    public abstract class ListEdit : BaseEdit
     {
         bool showing;
 
-        public ComboBoxEdit() : base(new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList }, new RepositoryItemComboBox())
+        protected ListEdit(RepositoryItem properties) : base(new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList }, properties)
         {
-            Box.SelectedIndexChanged += (s, e) => { if (!showing) SelectedIndex = Box.SelectedIndex; };
+            Box.SelectedIndexChanged += (s, e) => { if (!showing) Index = Box.SelectedIndex; };
         }
 
         ComboBox Box { get { return (ComboBox)Inner; } }
+        protected abstract int Index { get; set; }
+        protected abstract IEnumerable<object> Texts { get; }
+
+        protected override void ShowValue()
+        {
+            showing = true;
+            Box.Items.Clear();
+            Box.Items.AddRange(Texts.ToArray());
+            Box.SelectedIndex = Index;
+            showing = false;
+        }
+    }
+
+    /// <summary>A drop-down list over Properties.Items; EditValue is the chosen item.</summary>
+    public class ComboBoxEdit : ListEdit
+    {
+        public ComboBoxEdit() : base(new RepositoryItemComboBox()) { }
+
         public RepositoryItemComboBox Properties { get { return (RepositoryItemComboBox)RepositoryProperties; } }
 
         public int SelectedIndex
@@ -319,31 +338,16 @@ namespace DevExpress.XtraEditors
             set { EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value] : null; }
         }
 
-        protected override void ShowValue()
-        {
-            showing = true;
-            if (Box.Items.Count != Properties.Items.Count)
-            {
-                Box.Items.Clear();
-                Box.Items.AddRange(Properties.Items.ToArray());
-            }
-            Box.SelectedIndex = SelectedIndex;
-            showing = false;
-        }
+        protected override int Index { get { return SelectedIndex; } set { SelectedIndex = value; } }
+        protected override IEnumerable<object> Texts { get { return Properties.Items; } }
     }
 
     /// <summary>Lists the rows of Properties.DataSource by DisplayMember; EditValue is the
     /// ValueMember value of the chosen row, null when none.</summary>
-    public class LookUpEdit : BaseEdit
+    public class LookUpEdit : ListEdit
     {
-        bool showing;
+        public LookUpEdit() : base(new RepositoryItemLookUpEdit()) { }
 
-        public LookUpEdit() : base(new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList }, new RepositoryItemLookUpEdit())
-        {
-            Box.SelectedIndexChanged += (s, e) => { if (!showing) ItemIndex = Box.SelectedIndex; };
-        }
-
-        ComboBox Box { get { return (ComboBox)Inner; } }
         public RepositoryItemLookUpEdit Properties { get { return (RepositoryItemLookUpEdit)RepositoryProperties; } }
 
         public int ItemIndex
@@ -362,14 +366,11 @@ namespace DevExpress.XtraEditors
             }
         }
 
-        protected override void ShowValue()
+        protected override int Index { get { return ItemIndex; } set { ItemIndex = value; } }
+
+        protected override IEnumerable<object> Texts
         {
-            showing = true;
-            Box.Items.Clear();
-            foreach (object row in Properties.Rows)
-                Box.Items.Add(Convert.ToString(RepositoryItemLookUpEdit.Field(row, Properties.DisplayMember)));
-            Box.SelectedIndex = ItemIndex;
-            showing = false;
+            get { return Properties.Rows.Cast<object>().Select(row => Convert.ToString(RepositoryItemLookUpEdit.Field(row, Properties.DisplayMember))); }
         }
     }
 }
