@@ -3,7 +3,6 @@
 namespace BrivoTo {
     using System;
     using System.Data;
-    using System.Data.Odbc;
 
     /// <summary>Typed DataSet over the four tables of the Buz-Net database (see schema.sql).</summary>
     [System.ComponentModel.DesignerCategory("code")]
