@@ -60,7 +60,7 @@ namespace BrivoTo
                             // 6 Miad characters); otherwise the scan moves on to the next "17".
                             do
                             {
-                                if (barkodNo.Substring(8, 2) != "10")
+                                if (barkodNo.Length < 10 || barkodNo.Substring(8, 2) != "10")
                                 {
                                     barkod.SerNo += barkodNo.Substring(0, 2);
                                     barkodNo = barkodNo.Remove(0, 2);
@@ -75,9 +75,9 @@ namespace BrivoTo
                                 else
                                     break;
                             }
-                            while (barkodNo.Substring(8, 2) != "10");
+                            while (barkodNo.Length < 10 || barkodNo.Substring(8, 2) != "10");
 
-                            if (barkodNo.Substring(0, 2) == "17")
+                            if (barkodNo.Length >= 10 && barkodNo.Substring(0, 2) == "17")
                             {
                                 barkodNo = barkodNo.Remove(0, 2);
                                 barkod.Miad = barkodNo.Substring(0, 6);
@@ -148,6 +148,10 @@ namespace BrivoTo
         private void lookUpEdit1_EditValueChanged(object sender, EventArgs e)
         {
             RefreshList();
+            // Changing the cabinet clears the report and resets its date range to today.
+            grd_rapor.DataSource = null;
+            dt_1.DateTime = DateTime.Today;
+            dt_2.DateTime = DateTime.Today.AddDays(1);
         }
 
         private void RefreshList()
@@ -164,10 +168,6 @@ namespace BrivoTo
             grd_cikis.DataSource = tblKarekodHareketTableAdapter.GetDataByCikisTarihi(DateTime.Today, DateTime.Today.AddDays(1), Convert.ToInt32(lookUpEdit1.EditValue));
             tblIlacTableAdapter.Fill(dataSet1.TBLILAC);
             TBLBUZDOLABITableAdapter.Fill(dataSet1.TBLBUZDOLABI);
-            // Changing the cabinet clears the report and resets its date range to today.
-            grd_rapor.DataSource = null;
-            dt_1.DateTime = DateTime.Today;
-            dt_2.DateTime = DateTime.Today.AddDays(1);
         }
 
         private void gv_giris_CustomColumnDisplayText(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventArgs e)
@@ -220,13 +220,13 @@ namespace BrivoTo
                     DataSet2.TBLKAREKODHAREKETDataTable bakiye=tblKarekodHareketTableAdapter.DolaptakiIlaclar(dolapId);
                     // A pack can leave only if the selected cabinet's stock holds a row matching
                     // all four parsed fields.
-                    if (bakiye.Select("barkod='" + barkod.Barkod + "' and SERINO='" + barkod.SerNo + "' and MIAD='" + barkod.Miad + "' and PARTINO='" + barkod.PartiNo + "'").Length > 0)
+                    if (bakiye.Select("barkod='" + barkod.Barkod + "' and SERINO='" + barkod.SerNo.Replace("'", "''") + "' and MIAD='" + barkod.Miad + "' and PARTINO='" + barkod.PartiNo.Replace("'", "''") + "'").Length > 0)
                     {
                         
                         // The exit row is written first. The matching stock row is then closed
                         // through HareketCikis and the drug count is lowered.
                         tblKarekodHareketTableAdapter.Insert(ilac.ID, System.DateTime.Now, DateTime.Today, "", textEdit3.Text, barkod.Barkod, barkod.SerNo, barkod.Miad, barkod.SQLMiad, barkod.PartiNo, 1, 0, dolapId,-1);
-                        DataSet2.TBLKAREKODHAREKETRow bkayit = (DataSet2.TBLKAREKODHAREKETRow)bakiye.Select("BARKOD='" + barkod.Barkod + "' and SERINO='" + barkod.SerNo + "' and MIAD='" + barkod.Miad + "' and PARTINO='" + barkod.PartiNo + "'").First();
+                        DataSet2.TBLKAREKODHAREKETRow bkayit = (DataSet2.TBLKAREKODHAREKETRow)bakiye.Select("BARKOD='" + barkod.Barkod + "' and SERINO='" + barkod.SerNo.Replace("'", "''") + "' and MIAD='" + barkod.Miad + "' and PARTINO='" + barkod.PartiNo.Replace("'", "''") + "'").First();
                         tblKarekodHareketTableAdapter.HareketCikis(bkayit.ID);
                         ta.IlacSayisiniArttir(-1, ilac.ID);
                     }

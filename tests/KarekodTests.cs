@@ -127,6 +127,8 @@ namespace BrivoTo.Tests
         [InlineData("01" + Barkod + "21ABC" + "17261231" + "10LOT12", null)]
         [InlineData("02" + Barkod + "21ABCDEF1234" + "17261231" + "10LOT90000001", null)]
         [InlineData("01" + Barkod + "21ABCDEF1234567890" + "17261231" + "99LOT9", null)]
+        [InlineData("01" + Barkod + "21ABCDEFGHIJ" + "172612", null)]
+        [InlineData("01" + Barkod + "21AB" + "1717" + "2612xx", null)]
         public void TheReaderSplitsTheKarekod(string code, string expected)
         {
             ilac pack = (ilac)Ui.Call(screen, "GirisBarkodOku", code);
