@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Builds BrivoTo and starts it with its stand-ins: PostgreSQL (role, database and schema made when
-# missing) and the BuzzNetServisi SOAP stand-in, which the program reaches through http_proxy.
+# missing) and the BuzzNetServisi SOAP stand-in, which the program reaches over HTTPS through http_proxy.
 # "./run.sh test" runs the tests with the same stand-ins instead of starting the program.
 set -e
 cd "$(dirname "$0")"
@@ -23,7 +23,14 @@ lpstat -d 2>/dev/null | grep -q "destination:" || { lpadmin -p PDF -v cups-pdf:/
 dotnet build -nologo -v q stubs/BuzzNetServisi
 dotnet build -nologo -v q "$([ "$1" = test ] && echo tests || echo src)"
 
-mono stubs/BuzzNetServisi/bin/Debug/net48/BuzzNetServisi.exe "$port" "$data" &
+# The stand-in's certificate for the service's host, made once and trusted by Mono for this user.
+cert=stubs/BuzzNetServisi/bin/buzznet-server
+[ -f $cert.pfx ] || { openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj /CN=buzznet-server.example \
+  -addext subjectAltName=DNS:buzznet-server.example -addext basicConstraints=critical,CA:FALSE -keyout $cert.key -out $cert.pem 2>/dev/null
+  openssl pkcs12 -export -in $cert.pem -inkey $cert.key -out $cert.pfx -passout pass: -certpbe PBE-SHA1-3DES -keypbe PBE-SHA1-3DES -macalg sha1; }
+cert-sync --quiet --user $cert.pem
+
+mono stubs/BuzzNetServisi/bin/Debug/net48/BuzzNetServisi.exe "$port" "$data" $cert.pfx &
 stand_in=$!
 trap 'kill $stand_in' EXIT
 for _ in $(seq 50); do (: < /dev/tcp/127.0.0.1/$port) 2>/dev/null && break; sleep 0.2; done

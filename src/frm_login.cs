@@ -16,6 +16,7 @@ using System.IO;
 using BrivoTo.DataSet2TableAdapters;
 using System.Diagnostics;
 using Microsoft.Win32;
+using System.Security.Cryptography;
 
 namespace BrivoTo
 {
@@ -34,7 +35,7 @@ namespace BrivoTo
             dtKullanici = ta.GetData();
 
             if (string.IsNullOrEmpty(txt_kullaniciAdi.Text)) { MessageBox.Show("Lütfen kullanıcı adını giriniz"); txt_kullaniciAdi.Focus(); return; }
-            if (string.IsNullOrEmpty(txt_sifre.Text)) { MessageBox.Show("Lütfen şifre giriniz"); txt_kullaniciAdi.Focus(); return; }
+            if (string.IsNullOrEmpty(txt_sifre.Text)) { MessageBox.Show("Lütfen şifre giriniz"); txt_sifre.Focus(); return; }
 
             try
             {
@@ -44,7 +45,7 @@ namespace BrivoTo
                     BuzzNetServisi ws = new BuzzNetServisi();
                     tblKullanici kullanici = ws.KullaniciBilgileriniGetir(txt_kullaniciAdi.Text, txt_sifre.Text);
                     if (kullanici == null) throw new Exception("Kullanıcı bilgileri alınamadı");
-                    ta.Insert(kullanici.id, kullanici.kullaniciKodu, kullanici.sifre, kullanici.isletmeAdi, kullanici.yetkili, kullanici.satici, kullanici.satisTarihi, kullanici.telefon, kullanici.email, kullanici.dolapSayisi == null ? (int?)null : kullanici.dolapSayisi, 1, kullanici.gonderim == null ? (int?)null : kullanici.gonderim, "", kullanici.guid, 0, 0);
+                    ta.Insert(kullanici.id, kullanici.kullaniciKodu, SifreOzeti(kullanici.sifre), kullanici.isletmeAdi, kullanici.yetkili, kullanici.satici, kullanici.satisTarihi, kullanici.telefon, kullanici.email, kullanici.dolapSayisi == null ? (int?)null : kullanici.dolapSayisi, 1, kullanici.gonderim == null ? (int?)null : kullanici.gonderim, "", kullanici.guid, 0, 0);
 
                     DolaplariYukle(kullanici.id);
 
@@ -60,7 +61,7 @@ namespace BrivoTo
                 else
                 {
                     DataSet2.TBLKULLANICIRow r = (DataSet2.TBLKULLANICIRow)dtKullanici.Rows[0];
-                    if (r.KULLANICIKODU == txt_kullaniciAdi.Text && r.SIFRE == txt_sifre.Text)
+                    if (r.KULLANICIKODU == txt_kullaniciAdi.Text && SifreDogru(txt_sifre.Text, r.SIFRE))
                     {
                         frmMain frm = new frmMain();
                         Hide();
@@ -83,11 +84,11 @@ namespace BrivoTo
         {
            
         BuzzNetServisi ws = new BuzzNetServisi();
-        ws.Url = "http://buzznet-server.example/ws.buznet/BuzzNetServisi.asmx";
+        ws.Url = "https://buzznet-server.example/ws.buznet/BuzzNetServisi.asmx";
 
         tblKullanici kullanici = ws.KullaniciBilgileriniGetir(txt_kullaniciAdi.Text, txt_sifre.Text);
         if (kullanici == null) throw new Exception("Kullanıcı bilgileri alınamadı");
-        ta.Insert(kullanici.id, kullanici.kullaniciKodu, kullanici.sifre, kullanici.isletmeAdi, kullanici.yetkili, kullanici.satici, kullanici.satisTarihi, kullanici.telefon, kullanici.email, kullanici.dolapSayisi == null ? (int?)null : kullanici.dolapSayisi, 1, kullanici.gonderim == null ? (int?)null : kullanici.gonderim, "", kullanici.guid, 0, 0);
+        ta.Insert(kullanici.id, kullanici.kullaniciKodu, SifreOzeti(kullanici.sifre), kullanici.isletmeAdi, kullanici.yetkili, kullanici.satici, kullanici.satisTarihi, kullanici.telefon, kullanici.email, kullanici.dolapSayisi == null ? (int?)null : kullanici.dolapSayisi, 1, kullanici.gonderim == null ? (int?)null : kullanici.gonderim, "", kullanici.guid, 0, 0);
 
         DolaplariYukle(kullanici.id);
 
@@ -96,12 +97,32 @@ namespace BrivoTo
         frm.Show();
         }
 
+        // The password is stored only as a salted PBKDF2 hash: Base64 of the 16-byte salt and the 20-byte hash.
+        private static string SifreOzeti(string sifre)
+        {
+            byte[] tuz = new byte[16];
+            using (RandomNumberGenerator rng = RandomNumberGenerator.Create()) rng.GetBytes(tuz);
+            return SifreOzeti(sifre, tuz);
+        }
+
+        private static string SifreOzeti(string sifre, byte[] tuz)
+        {
+            using (Rfc2898DeriveBytes pbkdf2 = new Rfc2898DeriveBytes(sifre, tuz, 100000))
+                return Convert.ToBase64String(tuz.Concat(pbkdf2.GetBytes(20)).ToArray());
+        }
+
+        private static bool SifreDogru(string sifre, string ozet)
+        {
+            try { return SifreOzeti(sifre, Convert.FromBase64String(ozet).Take(16).ToArray()) == ozet; }
+            catch (Exception) { return false; }
+        }
+
         private void DolaplariYukle(int kullaniciId)
         {
             try
             {
                 BuzzNetServisi servis = new BuzzNetServisi();
-            servis.Url = "http://buzznet-server.example/ws.buznet/BuzzNetServisi.asmx";
+            servis.Url = "https://buzznet-server.example/ws.buznet/BuzzNetServisi.asmx";
 
                 tblBuzdolabi[] liste = servis.DolapBilgileriniAl(kullaniciId);
                 DataSet2TableAdapters.TBLBUZDOLABITableAdapter ta = new DataSet2TableAdapters.TBLBUZDOLABITableAdapter();
@@ -109,7 +130,7 @@ namespace BrivoTo
                 for (int i = 0; i < liste.Length; i++)
                 {
                     short aktif = 0;
-                    if (liste[i].aktif.Value) aktif = 1;
+                    if (liste[i].aktif == true) aktif = 1;
                     if (dt.Select("ID=" + liste[i].id).Length == 0)
                         ta.InsertBuzdolabi(liste[i].id, kullaniciId, liste[i].dolapKodu, liste[i].dolapAdi, liste[i].probId, aktif, liste[i].mindeger, liste[i].maxdeger);
                     else
@@ -135,6 +156,7 @@ namespace BrivoTo
             if (!connectionControl())
             {
                 Kontrol();
+                if (IsDisposed) return;
                 string durum = "";
                 for (int i = 0; i < 10; i++)
                 {
@@ -179,7 +201,7 @@ namespace BrivoTo
                 ServiceController[] asd = ServiceController.GetServices();
                 foreach (ServiceController sc in asd)
                 {
-                    if (sc.ServiceName.ToUpper().Contains("FİREBİRD") && sc.Status.Equals(ServiceControllerStatus.Stopped))
+                    if (sc.ServiceName.ToUpper(new System.Globalization.CultureInfo("tr-TR")).Contains("FİREBİRD") && sc.Status.Equals(ServiceControllerStatus.Stopped))
                     {
                         sc.Start();
                         Console.WriteLine("FireBird Started..!");
@@ -233,7 +255,7 @@ namespace BrivoTo
                     p.Start();
                     p.WaitForExit();
                 }
-                else { Close(); }
+                else { Close(); return; }
             }            
 
             firebirdKey = Registry.LocalMachine.OpenSubKey("Software").OpenSubKey("ODBC").OpenSubKey("ODBCINST.INI");
@@ -260,7 +282,7 @@ namespace BrivoTo
                     p2.Start();
                     p2.WaitForExit();
                 }
-                else { Close(); }
+                else { Close(); return; }
             }            
 
             if (!Directory.Exists(@"c:\Data"))

@@ -61,8 +61,8 @@ namespace BrivoTo.Tests
 
             Assert.Empty(LogIn(login, "eczane", "1234"));
 
-            Assert.Equal(new[] { "1|eczane|1234|Merkez Eczanesi|2|1|1|6f1c2b1e-0000-4000-8000-000000000001" },
-                Db.Rows("SELECT ID, KULLANICIKODU, SIFRE, ISLETMEADI, DOLAPSAYISI, AKTIF, GONDERIM, GUID FROM TBLKULLANICI"));
+            Assert.Equal(new[] { "1|eczane|Merkez Eczanesi|2|1|1|6f1c2b1e-0000-4000-8000-000000000001" },
+                Db.Rows("SELECT ID, KULLANICIKODU, ISLETMEADI, DOLAPSAYISI, AKTIF, GONDERIM, GUID FROM TBLKULLANICI"));
             Assert.Equal(new[] { "11|1|D-01|Aşı Dolabı|501|1|2.00|8.00", "12|1|D-02|İnsülin Dolabı|502|1|2.50|8.00" },
                 Db.Rows("SELECT ID, KULLANICIID, DOLAPKODU, DOLAPADI, PROBID, AKTIF, MINDEGER, MAXDEGER FROM TBLBUZDOLABI ORDER BY ID"));
             Assert.NotNull(MainWindow());
@@ -80,14 +80,30 @@ namespace BrivoTo.Tests
         }
 
         [Fact]
-        public void LoginWithStoredUserComparesAgainstIt()
+        public void FirstLoginFallsBackToTheServicesFixedAddressOverHttps()
         {
-            Db.Execute("INSERT INTO TBLKULLANICI (ID, KULLANICIKODU, SIFRE) VALUES (1, 'eczane', '1234')");
+            // The stand-in refuses requests that are not tunnelled through TLS, so the configured plain address fails.
+            var settings = (System.Configuration.ApplicationSettingsBase)typeof(frm_login).Assembly.GetType("BrivoTo.Properties.Settings").GetProperty("Default").GetValue(null);
+            object configured = settings["BrivoTo_ws_BuzzNETServis_BuzzNetServisi"];
+            settings["BrivoTo_ws_BuzzNETServis_BuzzNetServisi"] = "http://buzznet-server.example/ws.buznet/BuzzNetServisi.asmx";
+            try { Assert.Empty(LogIn(Start(), "eczane", "1234")); }
+            finally { settings["BrivoTo_ws_BuzzNETServis_BuzzNetServisi"] = configured; }
+            Assert.Equal(2, Db.Rows("SELECT ID FROM TBLBUZDOLABI").Count);
+            Assert.NotNull(MainWindow());
+        }
+
+        [Fact]
+        public void LoginWithStoredUserComparesAgainstItsHashedPassword()
+        {
+            Assert.Empty(LogIn(Start(), "eczane", "1234"));
+            Ui.CloseAll();
+            Assert.DoesNotContain("1234", Db.Rows("SELECT SIFRE FROM TBLKULLANICI").Single());
+
             frm_login login = new frm_login();
-            Ui.Field<Control>(login, "txt_kullaniciAdi").Text = "eczane";
-            Ui.Field<Control>(login, "txt_sifre").Text = "12345";
-            Assert.Equal(new[] { "Kullanıcı adı veya şifre hatalı..." }, Ui.Messages(() => Ui.Call(login, "btn_kullaniciBilgileri_Click", null, System.EventArgs.Empty)));
+            Assert.Equal(new[] { "Kullanıcı adı veya şifre hatalı..." }, LogIn(login, "eczane", "12345"));
             Assert.Null(MainWindow());
+            Assert.Empty(LogIn(login, "eczane", "1234"));
+            Assert.NotNull(MainWindow());
         }
     }
 }

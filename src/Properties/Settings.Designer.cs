@@ -24,7 +24,7 @@ namespace BrivoTo.Properties {
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
-        [global::System.Configuration.DefaultSettingValueAttribute("http://buzznet-server.example/ws.buznet/BuzzNetServisi.asmx")]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://buzznet-server.example/ws.buznet/BuzzNetServisi.asmx")]
         public string BrivoTo_ws_BuzzNETServis_BuzzNetServisi {
             get {
                 return ((string)(this["BrivoTo_ws_BuzzNETServis_BuzzNetServisi"]));

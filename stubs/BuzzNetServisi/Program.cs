@@ -1,14 +1,22 @@
 // Stand-in for the vendor's BuzzNetServisi SOAP (ASMX) server, which cannot be had here.
 // A SOAP 1.1 server on this machine that answers the two operations the program's proxy calls,
-// from a data file of users and their cabinets (kullanicilar.xml beside it, or the path given):
+// from a data file of users and their cabinets (the example data is kullanicilar.xml beside this file):
 //   KullaniciBilgileriniGetir(kullaniciKodu, sifre): the user whose code and password both match, else nil.
 //   DolapBilgileriniAl(kullaniciId): that user's cabinets.
-// Usage: mono BuzzNetServisi.exe PORT [DATAFILE]. The program reaches it through http_proxy.
+// Usage: mono BuzzNetServisi.exe PORT DATAFILE CERTIFICATE.PFX. The program reaches it over HTTPS through
+// http_proxy: PORT takes the proxy's CONNECT requests, ends TLS with the certificate and hands the
+// requests inside to the SOAP listener on PORT + 1. Requests that are not tunnelled are refused.
 using System;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Net.Security;
+using System.Net.Sockets;
+using System.Security.Authentication;
+using System.Security.Cryptography.X509Certificates;
 using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
 using System.Xml;
 using System.Xml.Linq;
 
@@ -25,16 +33,53 @@ namespace BuzzNetServisi
         static void Main(string[] args)
         {
             int port = int.Parse(args[0]);
-            string dataFile = args.Length > 1 ? args[1] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "kullanicilar.xml");
+            string dataFile = args[1];
+            X509Certificate2 certificate = new X509Certificate2(args[2], "");
             HttpListener listener = new HttpListener();
-            listener.Prefixes.Add("http://*:" + port + "/");
+            listener.Prefixes.Add("http://*:" + (port + 1) + "/");
             listener.Start();
+            new Thread(() => Tunnel(port, port + 1, certificate)) { IsBackground = true }.Start();
             Console.WriteLine("BuzzNetServisi stand-in on port " + port + ", data " + dataFile);
             while (true)
             {
                 HttpListenerContext context = listener.GetContext();
                 try { Answer(context, XDocument.Load(dataFile)); }
                 catch (Exception ex) { Send(context, 500, Fault(ex.Message)); }
+            }
+        }
+
+        static void Tunnel(int port, int listenerPort, X509Certificate2 certificate)
+        {
+            TcpListener proxy = new TcpListener(IPAddress.Loopback, port);
+            proxy.Start();
+            while (true)
+            {
+                TcpClient client = proxy.AcceptTcpClient();
+                Task.Run(() =>
+                {
+                    using (client)
+                    {
+                        NetworkStream stream = client.GetStream();
+                        string head = "";
+                        while (!head.EndsWith("\r\n\r\n"))
+                        {
+                            int b = stream.ReadByte();
+                            if (b < 0) return;
+                            head += (char)b;
+                        }
+                        bool connect = head.StartsWith("CONNECT ");
+                        byte[] answer = Encoding.ASCII.GetBytes(connect ? "HTTP/1.1 200 Connection established\r\n\r\n"
+                            : "HTTP/1.1 403 Forbidden\r\nContent-Length: 0\r\nConnection: close\r\n\r\n");
+                        stream.Write(answer, 0, answer.Length);
+                        if (!connect) return;
+                        using (SslStream tls = new SslStream(stream))
+                        using (TcpClient inner = new TcpClient("127.0.0.1", listenerPort))
+                        {
+                            tls.AuthenticateAsServer(certificate, false, SslProtocols.Tls12, false);
+                            Task.WaitAny(tls.CopyToAsync(inner.GetStream()), inner.GetStream().CopyToAsync(tls));
+                        }
+                    }
+                });
             }
         }
 
