@@ -13,15 +13,13 @@ namespace BrivoTo.Tests
     /// <summary>The program's database (its own connection-string setting) for setting up and reading rows.</summary>
     static class Db
     {
-        static string ConnectionString
+        /// <summary>The program's own settings (Properties.Settings.Default).</summary>
+        public static System.Configuration.ApplicationSettingsBase Settings
         {
-            get
-            {
-                Type settings = typeof(frm_login).Assembly.GetType("BrivoTo.Properties.Settings");
-                object instance = settings.GetProperty("Default").GetValue(null);
-                return (string)settings.GetProperty("buzzNetConnectionString").GetValue(instance);
-            }
+            get { return (System.Configuration.ApplicationSettingsBase)typeof(frm_login).Assembly.GetType("BrivoTo.Properties.Settings").GetProperty("Default").GetValue(null); }
         }
+
+        static string ConnectionString { get { return (string)Settings["buzzNetConnectionString"]; } }
 
         public static void Reset()
         {

@@ -83,7 +83,7 @@ namespace BrivoTo.Tests
         public void FirstLoginFallsBackToTheServicesFixedAddressOverHttps()
         {
             // The stand-in refuses requests that are not tunnelled through TLS, so the configured plain address fails.
-            var settings = (System.Configuration.ApplicationSettingsBase)typeof(frm_login).Assembly.GetType("BrivoTo.Properties.Settings").GetProperty("Default").GetValue(null);
+            var settings = Db.Settings;
             object configured = settings["BrivoTo_ws_BuzzNETServis_BuzzNetServisi"];
             settings["BrivoTo_ws_BuzzNETServis_BuzzNetServisi"] = "http://buzznet-server.example/ws.buznet/BuzzNetServisi.asmx";
             try { Assert.Empty(LogIn(Start(), "eczane", "1234")); }
