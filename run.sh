@@ -28,7 +28,9 @@ cert=stubs/BuzzNetServisi/bin/buzznet-server
 [ -f $cert.pfx ] || { openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj /CN=buzznet-server.example \
   -addext subjectAltName=DNS:buzznet-server.example -addext basicConstraints=critical,CA:FALSE -keyout $cert.key -out $cert.pem 2>/dev/null
   openssl pkcs12 -export -in $cert.pem -inkey $cert.key -out $cert.pfx -passout pass: -certpbe PBE-SHA1-3DES -keypbe PBE-SHA1-3DES -macalg sha1; }
-cert-sync --quiet --user $cert.pem
+# Mono reads this user's trusted certificates from a hashed directory; cert-sync would replace its whole list.
+trust=${XDG_CONFIG_HOME:-$HOME/.config}/.mono/new-certs/Trust
+mkdir -p "$trust" && cp $cert.pem "$trust/$(openssl x509 -in $cert.pem -noout -subject_hash).0"
 
 mono stubs/BuzzNetServisi/bin/Debug/net48/BuzzNetServisi.exe "$port" "$data" $cert.pfx &
 stand_in=$!
