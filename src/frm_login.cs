@@ -55,7 +55,7 @@ namespace BrivoTo
                     }
                     catch{
 
-                    Kullll();
+                    SabitAdrestenGirisYap();
                     }
                 }
                 else
@@ -80,7 +80,7 @@ namespace BrivoTo
             }
         }
 
-        private void Kullll()
+        private void SabitAdrestenGirisYap()
         {
            
         BuzzNetServisi ws = new BuzzNetServisi();
@@ -195,7 +195,7 @@ namespace BrivoTo
 
         private string FireBirdStartKontrol()
         {
-            string aaa = "";
+            string hata = "";
             try
             {
                 ServiceController[] asd = ServiceController.GetServices();
@@ -210,11 +210,11 @@ namespace BrivoTo
             }
             catch (Exception ex)
             {
-                aaa = ex.Message;
-                return aaa;
+                hata = ex.Message;
+                return hata;
 
             }
-            return aaa;
+            return hata;
         }
 
         private bool connectionControl()
