@@ -58,9 +58,9 @@ namespace BrivoTo
             this.colaciklama1 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.panelControl2 = new DevExpress.XtraEditors.PanelControl();
             this.labelControl7 = new DevExpress.XtraEditors.LabelControl();
-            this.textEdit3 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_cikisAciklama = new DevExpress.XtraEditors.TextEdit();
             this.btn_cikisYap = new DevExpress.XtraEditors.SimpleButton();
-            this.textEdit4 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_cikisBarkod = new DevExpress.XtraEditors.TextEdit();
             this.labelControl8 = new DevExpress.XtraEditors.LabelControl();
             this.tp_raporlar = new DevExpress.XtraTab.XtraTabPage();
             this.grd_rapor = new DevExpress.XtraGrid.GridControl();
@@ -79,7 +79,7 @@ namespace BrivoTo
             this.colislemTipi = new DevExpress.XtraGrid.Columns.GridColumn();
             this.panelControl4 = new DevExpress.XtraEditors.PanelControl();
             this.cmb_export = new DevExpress.XtraEditors.ComboBoxEdit();
-            this.simpleButton1 = new DevExpress.XtraEditors.SimpleButton();
+            this.btn_export = new DevExpress.XtraEditors.SimpleButton();
             this.IC16 = new System.Windows.Forms.ImageList(this.components);
             this.btn_yazdir = new DevExpress.XtraEditors.SimpleButton();
             this.btn_listele = new DevExpress.XtraEditors.SimpleButton();
@@ -94,7 +94,7 @@ namespace BrivoTo
             this.dt_1 = new DevExpress.XtraEditors.DateEdit();
             this.chk_tarih = new DevExpress.XtraEditors.CheckEdit();
             this.panelControl3 = new DevExpress.XtraEditors.PanelControl();
-            this.lookUpEdit1 = new DevExpress.XtraEditors.LookUpEdit();
+            this.le_seciliDolap = new DevExpress.XtraEditors.LookUpEdit();
             this.labelControl9 = new DevExpress.XtraEditors.LabelControl();
             this.TBLBUZDOLABITableAdapter = new BrivoTo.DataSet2TableAdapters.TBLBUZDOLABITableAdapter();
             this.tblKarekodHareketTableAdapter = new BrivoTo.DataSet2TableAdapters.TBLKAREKODHAREKETTableAdapter();
@@ -120,8 +120,8 @@ namespace BrivoTo
             ((System.ComponentModel.ISupportInitialize)(this.gv_cikis)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.panelControl2)).BeginInit();
             this.panelControl2.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.textEdit3.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.textEdit4.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_cikisAciklama.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_cikisBarkod.Properties)).BeginInit();
             this.tp_raporlar.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.grd_rapor)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gv_rapor)).BeginInit();
@@ -142,7 +142,7 @@ namespace BrivoTo
             ((System.ComponentModel.ISupportInitialize)(this.chk_tarih.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.panelControl3)).BeginInit();
             this.panelControl3.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.lookUpEdit1.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.le_seciliDolap.Properties)).BeginInit();
             this.SuspendLayout();
             // 
             // txt_girisBarkod
@@ -908,9 +908,9 @@ namespace BrivoTo
             // panelControl2
             // 
             this.panelControl2.Controls.Add(this.labelControl7);
-            this.panelControl2.Controls.Add(this.textEdit3);
+            this.panelControl2.Controls.Add(this.txt_cikisAciklama);
             this.panelControl2.Controls.Add(this.btn_cikisYap);
-            this.panelControl2.Controls.Add(this.textEdit4);
+            this.panelControl2.Controls.Add(this.txt_cikisBarkod);
             this.panelControl2.Controls.Add(this.labelControl8);
             this.panelControl2.Dock = System.Windows.Forms.DockStyle.Top;
             this.panelControl2.Location = new System.Drawing.Point(0, 0);
@@ -926,15 +926,15 @@ namespace BrivoTo
             this.labelControl7.TabIndex = 6;
             this.labelControl7.Text = "AÇIKLAMA";
             // 
-            // textEdit3
+            // txt_cikisAciklama
             // 
-            this.textEdit3.EnterMoveNextControl = true;
-            this.textEdit3.Location = new System.Drawing.Point(90, 11);
-            this.textEdit3.Name = "textEdit3";
-            this.textEdit3.Properties.Appearance.BackColor = System.Drawing.SystemColors.Info;
-            this.textEdit3.Properties.Appearance.Options.UseBackColor = true;
-            this.textEdit3.Size = new System.Drawing.Size(332, 20);
-            this.textEdit3.TabIndex = 4;
+            this.txt_cikisAciklama.EnterMoveNextControl = true;
+            this.txt_cikisAciklama.Location = new System.Drawing.Point(90, 11);
+            this.txt_cikisAciklama.Name = "txt_cikisAciklama";
+            this.txt_cikisAciklama.Properties.Appearance.BackColor = System.Drawing.SystemColors.Info;
+            this.txt_cikisAciklama.Properties.Appearance.Options.UseBackColor = true;
+            this.txt_cikisAciklama.Size = new System.Drawing.Size(332, 20);
+            this.txt_cikisAciklama.TabIndex = 4;
             // 
             // btn_cikisYap
             // 
@@ -947,17 +947,17 @@ namespace BrivoTo
             this.btn_cikisYap.Text = "ÇIKIŞ YAP";
             this.btn_cikisYap.Click += new System.EventHandler(this.btn_cikisYap_Click);
             // 
-            // textEdit4
+            // txt_cikisBarkod
             // 
-            this.textEdit4.EnterMoveNextControl = true;
-            this.textEdit4.Location = new System.Drawing.Point(90, 40);
-            this.textEdit4.Name = "textEdit4";
-            this.textEdit4.Properties.Appearance.BackColor = System.Drawing.SystemColors.Info;
-            this.textEdit4.Properties.Appearance.Options.UseBackColor = true;
-            this.textEdit4.Size = new System.Drawing.Size(332, 20);
-            this.textEdit4.TabIndex = 1;
-            this.textEdit4.EditValueChanging += new DevExpress.XtraEditors.Controls.ChangingEventHandler(this.textEdit4_EditValueChanging);
-            this.textEdit4.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textEdit4_KeyDown);
+            this.txt_cikisBarkod.EnterMoveNextControl = true;
+            this.txt_cikisBarkod.Location = new System.Drawing.Point(90, 40);
+            this.txt_cikisBarkod.Name = "txt_cikisBarkod";
+            this.txt_cikisBarkod.Properties.Appearance.BackColor = System.Drawing.SystemColors.Info;
+            this.txt_cikisBarkod.Properties.Appearance.Options.UseBackColor = true;
+            this.txt_cikisBarkod.Size = new System.Drawing.Size(332, 20);
+            this.txt_cikisBarkod.TabIndex = 1;
+            this.txt_cikisBarkod.EditValueChanging += new DevExpress.XtraEditors.Controls.ChangingEventHandler(this.txt_cikisBarkod_EditValueChanging);
+            this.txt_cikisBarkod.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_cikisBarkod_KeyDown);
             // 
             // labelControl8
             // 
@@ -1239,7 +1239,7 @@ namespace BrivoTo
             // panelControl4
             // 
             this.panelControl4.Controls.Add(this.cmb_export);
-            this.panelControl4.Controls.Add(this.simpleButton1);
+            this.panelControl4.Controls.Add(this.btn_export);
             this.panelControl4.Controls.Add(this.btn_yazdir);
             this.panelControl4.Controls.Add(this.btn_listele);
             this.panelControl4.Controls.Add(this.le_dolap);
@@ -1270,17 +1270,17 @@ namespace BrivoTo
             this.cmb_export.Size = new System.Drawing.Size(61, 20);
             this.cmb_export.TabIndex = 11;
             // 
-            // simpleButton1
+            // btn_export
             // 
-            this.simpleButton1.ImageIndex = 1;
-            this.simpleButton1.ImageList = this.IC16;
-            this.simpleButton1.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
-            this.simpleButton1.Location = new System.Drawing.Point(762, 20);
-            this.simpleButton1.Name = "simpleButton1";
-            this.simpleButton1.Size = new System.Drawing.Size(38, 35);
-            this.simpleButton1.TabIndex = 10;
-            this.simpleButton1.ToolTip = "Kaydet";
-            this.simpleButton1.Click += new System.EventHandler(this.simpleButton1_Click);
+            this.btn_export.ImageIndex = 1;
+            this.btn_export.ImageList = this.IC16;
+            this.btn_export.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
+            this.btn_export.Location = new System.Drawing.Point(762, 20);
+            this.btn_export.Name = "btn_export";
+            this.btn_export.Size = new System.Drawing.Size(38, 35);
+            this.btn_export.TabIndex = 10;
+            this.btn_export.ToolTip = "Kaydet";
+            this.btn_export.Click += new System.EventHandler(this.btn_export_Click);
             // 
             // IC16
             // 
@@ -1442,7 +1442,7 @@ namespace BrivoTo
             // 
             // panelControl3
             // 
-            this.panelControl3.Controls.Add(this.lookUpEdit1);
+            this.panelControl3.Controls.Add(this.le_seciliDolap);
             this.panelControl3.Controls.Add(this.labelControl9);
             this.panelControl3.Dock = System.Windows.Forms.DockStyle.Top;
             this.panelControl3.Location = new System.Drawing.Point(0, 0);
@@ -1450,30 +1450,30 @@ namespace BrivoTo
             this.panelControl3.Size = new System.Drawing.Size(967, 44);
             this.panelControl3.TabIndex = 5;
             // 
-            // lookUpEdit1
+            // le_seciliDolap
             // 
-            this.lookUpEdit1.Location = new System.Drawing.Point(121, 11);
-            this.lookUpEdit1.Name = "lookUpEdit1";
-            this.lookUpEdit1.Properties.Appearance.BackColor = System.Drawing.SystemColors.Info;
-            this.lookUpEdit1.Properties.Appearance.Font = new System.Drawing.Font("Arial", 9.5F, System.Drawing.FontStyle.Bold);
-            this.lookUpEdit1.Properties.Appearance.ForeColor = System.Drawing.Color.Navy;
-            this.lookUpEdit1.Properties.Appearance.Options.UseBackColor = true;
-            this.lookUpEdit1.Properties.Appearance.Options.UseFont = true;
-            this.lookUpEdit1.Properties.Appearance.Options.UseForeColor = true;
-            this.lookUpEdit1.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.le_seciliDolap.Location = new System.Drawing.Point(121, 11);
+            this.le_seciliDolap.Name = "le_seciliDolap";
+            this.le_seciliDolap.Properties.Appearance.BackColor = System.Drawing.SystemColors.Info;
+            this.le_seciliDolap.Properties.Appearance.Font = new System.Drawing.Font("Arial", 9.5F, System.Drawing.FontStyle.Bold);
+            this.le_seciliDolap.Properties.Appearance.ForeColor = System.Drawing.Color.Navy;
+            this.le_seciliDolap.Properties.Appearance.Options.UseBackColor = true;
+            this.le_seciliDolap.Properties.Appearance.Options.UseFont = true;
+            this.le_seciliDolap.Properties.Appearance.Options.UseForeColor = true;
+            this.le_seciliDolap.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.lookUpEdit1.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
+            this.le_seciliDolap.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("DOLAPKODU", "Dolap Kodu", 56, DevExpress.Utils.FormatType.None, "", true, DevExpress.Utils.HorzAlignment.Near),
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("DOLAPADI", "Dolap Adı", 47, DevExpress.Utils.FormatType.None, "", true, DevExpress.Utils.HorzAlignment.Near),
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("MINDEGER", "Alt Değer", 50, DevExpress.Utils.FormatType.Numeric, "", true, DevExpress.Utils.HorzAlignment.Far, DevExpress.Data.ColumnSortOrder.None),
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("MAXDEGER", "Üst Değer", 54, DevExpress.Utils.FormatType.Numeric, "", true, DevExpress.Utils.HorzAlignment.Far, DevExpress.Data.ColumnSortOrder.None)});
-            this.lookUpEdit1.Properties.DataSource = this.TBLBUZDOLABIBindingSource;
-            this.lookUpEdit1.Properties.DisplayMember = "DOLAPADI";
-            this.lookUpEdit1.Properties.NullText = "[ DOLAP SEÇİNİZ.....]";
-            this.lookUpEdit1.Properties.ValueMember = "ID";
-            this.lookUpEdit1.Size = new System.Drawing.Size(632, 22);
-            this.lookUpEdit1.TabIndex = 4;
-            this.lookUpEdit1.EditValueChanged += new System.EventHandler(this.lookUpEdit1_EditValueChanged);
+            this.le_seciliDolap.Properties.DataSource = this.TBLBUZDOLABIBindingSource;
+            this.le_seciliDolap.Properties.DisplayMember = "DOLAPADI";
+            this.le_seciliDolap.Properties.NullText = "[ DOLAP SEÇİNİZ.....]";
+            this.le_seciliDolap.Properties.ValueMember = "ID";
+            this.le_seciliDolap.Size = new System.Drawing.Size(632, 22);
+            this.le_seciliDolap.TabIndex = 4;
+            this.le_seciliDolap.EditValueChanged += new System.EventHandler(this.le_seciliDolap_EditValueChanged);
             // 
             // labelControl9
             // 
@@ -1528,8 +1528,8 @@ namespace BrivoTo
             ((System.ComponentModel.ISupportInitialize)(this.panelControl2)).EndInit();
             this.panelControl2.ResumeLayout(false);
             this.panelControl2.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.textEdit3.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.textEdit4.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_cikisAciklama.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_cikisBarkod.Properties)).EndInit();
             this.tp_raporlar.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.grd_rapor)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gv_rapor)).EndInit();
@@ -1551,7 +1551,7 @@ namespace BrivoTo
             ((System.ComponentModel.ISupportInitialize)(this.panelControl3)).EndInit();
             this.panelControl3.ResumeLayout(false);
             this.panelControl3.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.lookUpEdit1.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.le_seciliDolap.Properties)).EndInit();
             this.ResumeLayout(false);
 
         }
@@ -1570,12 +1570,12 @@ namespace BrivoTo
         private DevExpress.XtraEditors.TextEdit txt_girisbelgeNo;
         private DevExpress.XtraEditors.PanelControl panelControl2;
         private DevExpress.XtraEditors.LabelControl labelControl7;
-        private DevExpress.XtraEditors.TextEdit textEdit3;
+        private DevExpress.XtraEditors.TextEdit txt_cikisAciklama;
         private DevExpress.XtraEditors.SimpleButton btn_cikisYap;
-        private DevExpress.XtraEditors.TextEdit textEdit4;
+        private DevExpress.XtraEditors.TextEdit txt_cikisBarkod;
         private DevExpress.XtraEditors.LabelControl labelControl8;
         private DevExpress.XtraEditors.PanelControl panelControl3;
-        private DevExpress.XtraEditors.LookUpEdit lookUpEdit1;
+        private DevExpress.XtraEditors.LookUpEdit le_seciliDolap;
         private System.Windows.Forms.BindingSource TBLBUZDOLABIBindingSource;
         private DataSet2 dataSet1;
         private DevExpress.XtraEditors.LabelControl labelControl9;
@@ -1635,7 +1635,7 @@ namespace BrivoTo
         private System.Windows.Forms.BindingSource tblIlacBindingSource;
         private BrivoTo.DataSet2TableAdapters.TBLILACTableAdapter tblIlacTableAdapter;
         private DevExpress.XtraEditors.ComboBoxEdit cmb_export;
-        private DevExpress.XtraEditors.SimpleButton simpleButton1;
+        private DevExpress.XtraEditors.SimpleButton btn_export;
         private DevExpress.XtraEditors.SimpleButton btn_yazdir;
         private System.Windows.Forms.ImageList IC16;
     }

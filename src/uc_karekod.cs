@@ -23,7 +23,7 @@ namespace BrivoTo
             TBLBUZDOLABITableAdapter.Fill(this.dataSet1.TBLBUZDOLABI);
             de_girisBelgeTarihi.DateTime = DateTime.Today;
             ta.Fill(dataSet1.TBLILAC);
-            lookUpEdit1.ItemIndex = 0;
+            le_seciliDolap.ItemIndex = 0;
         }
 
         /// <summary>
@@ -124,7 +124,7 @@ namespace BrivoTo
                 if (dataSet1.TBLILAC.Select("BARKOD='" + barkod.Barkod + "' and AKTIF=1").Length > 0)
                 {
                     DataSet2.TBLILACRow ilac = (DataSet2.TBLILACRow)dataSet1.TBLILAC.Select("BARKOD='" + barkod.Barkod + "' AND AKTIF=1").First();
-                    dolapId = Convert.ToInt32(lookUpEdit1.EditValue);
+                    dolapId = Convert.ToInt32(le_seciliDolap.EditValue);
                     // Entry passes 1 in the two places where the exit insert passes 0 and -1.
                     tblKarekodHareketTableAdapter.Insert(ilac.ID, System.DateTime.Now, de_girisBelgeTarihi.DateTime, txt_girisbelgeNo.Text, "", barkod.Barkod, barkod.SerNo, barkod.Miad, barkod.SQLMiad, barkod.PartiNo, 1, 1, dolapId,1);
                     // Each entry adds 1 to the drug's count and each exit adds -1. Both calls must
@@ -145,7 +145,7 @@ namespace BrivoTo
             RefreshList();
             return mesaj;
         }
-        private void lookUpEdit1_EditValueChanged(object sender, EventArgs e)
+        private void le_seciliDolap_EditValueChanged(object sender, EventArgs e)
         {
             RefreshList();
             // Changing the cabinet clears the report and resets its date range to today.
@@ -158,14 +158,14 @@ namespace BrivoTo
         {
             dataSet1.EnforceConstraints = false;
             // With no cabinet chosen, the grids keep their previous contents.
-            if (lookUpEdit1.EditValue == null)
+            if (le_seciliDolap.EditValue == null)
                 return;
-            tblKarekodHareketTableAdapter.FillDolapBakiye(dataSet1.TBLKAREKODHAREKET, Convert.ToInt32(lookUpEdit1.EditValue));
+            tblKarekodHareketTableAdapter.FillDolapBakiye(dataSet1.TBLKAREKODHAREKET, Convert.ToInt32(le_seciliDolap.EditValue));
             grd_bakiye.DataSource = dataSet1.TBLKAREKODHAREKET;
             // Today 00:00 up to tomorrow 00:00, so these lists show only today's movements for the
             // selected cabinet.
-            grd_giris.DataSource = tblKarekodHareketTableAdapter.GetDataByGirisTarih(DateTime.Today, DateTime.Today.AddDays(1), Convert.ToInt32(lookUpEdit1.EditValue));
-            grd_cikis.DataSource = tblKarekodHareketTableAdapter.GetDataByCikisTarihi(DateTime.Today, DateTime.Today.AddDays(1), Convert.ToInt32(lookUpEdit1.EditValue));
+            grd_giris.DataSource = tblKarekodHareketTableAdapter.GetDataByGirisTarih(DateTime.Today, DateTime.Today.AddDays(1), Convert.ToInt32(le_seciliDolap.EditValue));
+            grd_cikis.DataSource = tblKarekodHareketTableAdapter.GetDataByCikisTarihi(DateTime.Today, DateTime.Today.AddDays(1), Convert.ToInt32(le_seciliDolap.EditValue));
             tblIlacTableAdapter.Fill(dataSet1.TBLILAC);
             TBLBUZDOLABITableAdapter.Fill(dataSet1.TBLBUZDOLABI);
         }
@@ -208,7 +208,7 @@ namespace BrivoTo
         {
             string mesaj = "";
             int dolapId = 0;
-            ilac barkod = GirisBarkodOku(textEdit4.Text);
+            ilac barkod = GirisBarkodOku(txt_cikisBarkod.Text);
             if (barkod != null)
             {
                 // Unlike entry, this lookup does not filter on AKTIF, so packs of a drug that is
@@ -216,7 +216,7 @@ namespace BrivoTo
                 if (dataSet1.TBLILAC.Select("BARKOD='" + barkod.Barkod + "'").Length > 0)
                 {
                     DataSet2.TBLILACRow ilac = (DataSet2.TBLILACRow)dataSet1.TBLILAC.Select("BARKOD='" + barkod.Barkod + "'").First();
-                    dolapId = Convert.ToInt32(lookUpEdit1.EditValue);
+                    dolapId = Convert.ToInt32(le_seciliDolap.EditValue);
                     DataSet2.TBLKAREKODHAREKETDataTable bakiye=tblKarekodHareketTableAdapter.DolaptakiIlaclar(dolapId);
                     // A pack can leave only if the selected cabinet's stock holds a row matching
                     // all four parsed fields.
@@ -225,7 +225,7 @@ namespace BrivoTo
                         
                         // The exit row is written first. The matching stock row is then closed
                         // through HareketCikis and the drug count is lowered.
-                        tblKarekodHareketTableAdapter.Insert(ilac.ID, System.DateTime.Now, DateTime.Today, "", textEdit3.Text, barkod.Barkod, barkod.SerNo, barkod.Miad, barkod.SQLMiad, barkod.PartiNo, 1, 0, dolapId,-1);
+                        tblKarekodHareketTableAdapter.Insert(ilac.ID, System.DateTime.Now, DateTime.Today, "", txt_cikisAciklama.Text, barkod.Barkod, barkod.SerNo, barkod.Miad, barkod.SQLMiad, barkod.PartiNo, 1, 0, dolapId,-1);
                         DataSet2.TBLKAREKODHAREKETRow bkayit = (DataSet2.TBLKAREKODHAREKETRow)bakiye.Select("BARKOD='" + barkod.Barkod + "' and SERINO='" + barkod.SerNo.Replace("'", "''") + "' and MIAD='" + barkod.Miad + "' and PARTINO='" + barkod.PartiNo.Replace("'", "''") + "'").First();
                         tblKarekodHareketTableAdapter.HareketCikis(bkayit.ID);
                         ta.IlacSayisiniArttir(-1, ilac.ID);
@@ -394,7 +394,7 @@ namespace BrivoTo
             }
         }
 
-        private void simpleButton1_Click(object sender, EventArgs e)
+        private void btn_export_Click(object sender, EventArgs e)
         {
             // Index 0 is PDF and index 1 is Excel. Both write to a fixed file name on the desktop.
             if (cmb_export.SelectedIndex == 0)
@@ -420,7 +420,7 @@ namespace BrivoTo
 
         }
 
-        private void textEdit4_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
+        private void txt_cikisBarkod_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
         {
             
         }
@@ -435,10 +435,10 @@ namespace BrivoTo
             }
         }
 
-        private void textEdit4_KeyDown(object sender, KeyEventArgs e)
+        private void txt_cikisBarkod_KeyDown(object sender, KeyEventArgs e)
         {
             // Uses the same 40-character threshold as the entry field.
-            if (e.KeyData == Keys.Return && textEdit4.Text.Length > 40)
+            if (e.KeyData == Keys.Return && txt_cikisBarkod.Text.Length > 40)
             {
                 btn_cikisYap.PerformClick();
             }

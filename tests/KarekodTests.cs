@@ -60,11 +60,11 @@ namespace BrivoTo.Tests
             Movement(12, 1, 1, "S4", DateTime.Now);
 
             string miad = new DateTime(2026, 12, 31).ToString();
-            Get<LookUpEdit>("lookUpEdit1").ItemIndex = 1;
+            Get<LookUpEdit>("le_seciliDolap").ItemIndex = 1;
             Assert.Equal(new[] { "Örnek Aşı|" + Barkod + "|" + miad + "|1" }, Ui.Shown(Get<GridControl>("grd_bakiye")));
             Assert.Empty(Ui.Shown(Get<GridControl>("grd_cikis")));
 
-            Get<LookUpEdit>("lookUpEdit1").ItemIndex = 0;
+            Get<LookUpEdit>("le_seciliDolap").ItemIndex = 0;
             Assert.Equal(new[] { "Örnek Aşı|" + Barkod + "|" + miad + "|2" }, Ui.Shown(Get<GridControl>("grd_bakiye")));
             Assert.Equal(new[] { "Örnek Aşı|S1" }, Ui.Shown(Get<GridControl>("grd_giris")).Select(r => r.Split('|')[0] + "|" + r.Split('|')[5]));
             Assert.Equal(new[] { "Örnek Aşı|S3" }, Ui.Shown(Get<GridControl>("grd_cikis")).Select(r => r.Split('|')[0] + "|" + r.Split('|')[3]));
@@ -103,9 +103,9 @@ namespace BrivoTo.Tests
             Movement(11, 1, 1, "ABCDEF1234", DateTime.Now);
             Db.Execute("UPDATE TBLILAC SET SAYI = 1");
             Ui.Call(screen, "RefreshList");
-            Get<TextEdit>("textEdit3").Text = "Hastaya verildi";
+            Get<TextEdit>("txt_cikisAciklama").Text = "Hastaya verildi";
 
-            Assert.Empty(Book("tp_cikislar", "textEdit4", "btn_cikisYap", Karekod.Replace("LOT90000001", "LOT1")));
+            Assert.Empty(Book("tp_cikislar", "txt_cikisBarkod", "btn_cikisYap", Karekod.Replace("LOT90000001", "LOT1")));
 
             Assert.Equal(new[] { "1|0|1", "-1|0|1" }, Db.Rows("SELECT ISLEMTIPI, DURUM, ADET FROM TBLKAREKODHAREKET ORDER BY ID"));
             Assert.Equal(new[] { "Hastaya verildi|ABCDEF1234|LOT1|11" }, Db.Rows("SELECT ACIKLAMA, SERINO, PARTINO, DOLAPID FROM TBLKAREKODHAREKET WHERE ISLEMTIPI = -1"));
@@ -118,7 +118,7 @@ namespace BrivoTo.Tests
         public void ExitRefusesAPackThatIsNotInTheChosenCabinet()
         {
             Movement(12, 1, 1, "ABCDEF1234", DateTime.Now);
-            Assert.Equal(new[] { "İlaç dolapta bulunamadı..." }, Book("tp_cikislar", "textEdit4", "btn_cikisYap", Karekod.Replace("LOT90000001", "LOT1")));
+            Assert.Equal(new[] { "İlaç dolapta bulunamadı..." }, Book("tp_cikislar", "txt_cikisBarkod", "btn_cikisYap", Karekod.Replace("LOT90000001", "LOT1")));
             Assert.Single(Db.Rows("SELECT ID FROM TBLKAREKODHAREKET"));
         }
 

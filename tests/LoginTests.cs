@@ -38,7 +38,7 @@ namespace BrivoTo.Tests
             frmMain main = MainWindow();
             Assert.NotNull(main);
             Assert.False(login.Visible);
-            var list = Ui.Field<DevExpress.XtraEditors.LookUpEdit>(Ui.Field<uc_karekod>(main, "uc_karekod1"), "lookUpEdit1");
+            var list = Ui.Field<DevExpress.XtraEditors.LookUpEdit>(Ui.Field<uc_karekod>(main, "uc_karekod1"), "le_seciliDolap");
             Assert.Equal(11, list.EditValue);
             Assert.Equal(new[] { "Aşı Dolabı", "İnsülin Dolabı" }, list.Controls.OfType<ComboBox>().Single().Items.Cast<string>());
         }

@@ -56,7 +56,7 @@ namespace BrivoTo.Tests
             List(false, false, true, 1);
 
             Get<ComboBoxEdit>("cmb_export").SelectedIndex = 0;
-            Assert.Equal(new[] { "Masaüstüne KarekodRaporu.pdf olarak kopyalandı" }, Ui.Messages(() => Get<SimpleButton>("simpleButton1").PerformClick()));
+            Assert.Equal(new[] { "Masaüstüne KarekodRaporu.pdf olarak kopyalandı" }, Ui.Messages(() => Get<SimpleButton>("btn_export").PerformClick()));
             Process pdftotext = Process.Start(new ProcessStartInfo("pdftotext", "\"" + Path.Combine(desktop, "KarekodRaporu.pdf") + "\" -") { RedirectStandardOutput = true, UseShellExecute = false });
             string text = pdftotext.StandardOutput.ReadToEnd();
             pdftotext.WaitForExit();
@@ -65,7 +65,7 @@ namespace BrivoTo.Tests
             Assert.Contains("Aşı Dolabı", text);
 
             Get<ComboBoxEdit>("cmb_export").SelectedIndex = 1;
-            Assert.Equal(new[] { "Masaüstüne KarekodRaporu.xls olarak kopyalandı" }, Ui.Messages(() => Get<SimpleButton>("simpleButton1").PerformClick()));
+            Assert.Equal(new[] { "Masaüstüne KarekodRaporu.xls olarak kopyalandı" }, Ui.Messages(() => Get<SimpleButton>("btn_export").PerformClick()));
             using (FileStream file = File.OpenRead(Path.Combine(desktop, "KarekodRaporu.xls")))
             {
                 var sheet = new HSSFWorkbook(file).GetSheetAt(0);
