@@ -45,7 +45,7 @@ namespace BrivoTo
                     BuzzNetServisi ws = new BuzzNetServisi();
                     tblKullanici kullanici = ws.KullaniciBilgileriniGetir(txt_kullaniciAdi.Text, txt_sifre.Text);
                     if (kullanici == null) throw new Exception("Kullanıcı bilgileri alınamadı");
-                    ta.Insert(kullanici.id, kullanici.kullaniciKodu, SifreOzeti(kullanici.sifre), kullanici.isletmeAdi, kullanici.yetkili, kullanici.satici, kullanici.satisTarihi, kullanici.telefon, kullanici.email, kullanici.dolapSayisi == null ? (int?)null : kullanici.dolapSayisi, 1, kullanici.gonderim == null ? (int?)null : kullanici.gonderim, "", kullanici.guid, 0, 0);
+                    ta.Insert(kullanici.id, kullanici.kullaniciKodu, SifreOzeti(kullanici.sifre), kullanici.isletmeAdi, kullanici.yetkili, kullanici.satici, kullanici.satisTarihi, kullanici.telefon, kullanici.email, kullanici.dolapSayisi, 1, kullanici.gonderim, "", kullanici.guid, 0, 0);
 
                     DolaplariYukle(kullanici.id);
 
@@ -88,7 +88,7 @@ namespace BrivoTo
 
         tblKullanici kullanici = ws.KullaniciBilgileriniGetir(txt_kullaniciAdi.Text, txt_sifre.Text);
         if (kullanici == null) throw new Exception("Kullanıcı bilgileri alınamadı");
-        ta.Insert(kullanici.id, kullanici.kullaniciKodu, SifreOzeti(kullanici.sifre), kullanici.isletmeAdi, kullanici.yetkili, kullanici.satici, kullanici.satisTarihi, kullanici.telefon, kullanici.email, kullanici.dolapSayisi == null ? (int?)null : kullanici.dolapSayisi, 1, kullanici.gonderim == null ? (int?)null : kullanici.gonderim, "", kullanici.guid, 0, 0);
+        ta.Insert(kullanici.id, kullanici.kullaniciKodu, SifreOzeti(kullanici.sifre), kullanici.isletmeAdi, kullanici.yetkili, kullanici.satici, kullanici.satisTarihi, kullanici.telefon, kullanici.email, kullanici.dolapSayisi, 1, kullanici.gonderim, "", kullanici.guid, 0, 0);
 
         DolaplariYukle(kullanici.id);
 
@@ -198,8 +198,7 @@ namespace BrivoTo
             string hata = "";
             try
             {
-                ServiceController[] asd = ServiceController.GetServices();
-                foreach (ServiceController sc in asd)
+                foreach (ServiceController sc in ServiceController.GetServices())
                 {
                     if (sc.ServiceName.ToUpper(new System.Globalization.CultureInfo("tr-TR")).Contains("FİREBİRD") && sc.Status.Equals(ServiceControllerStatus.Stopped))
                     {

@@ -34,13 +34,9 @@ namespace BrivoTo
         ilac GirisBarkodOku(string barkodNo)
         {
             ilac barkod = new ilac();
-            string acik = "";
             barkod.KareKod = barkodNo;
             if (barkodNo.Length > 20)
             {
-                if (Convert.ToChar(barkodNo.Substring(1, 1)) == 29)
-                    acik += barkodNo.Substring(1, 1);
-
                 if (barkodNo.Substring(0, 2) == "01")
                 {
                     barkodNo = barkodNo.Remove(0, 2);
@@ -321,12 +317,9 @@ namespace BrivoTo
                 filtre += " AND ISLEMTIPI=-1";
 
 
-            System.Data.DataRow[] rows;
-
                 DataSet2.TBLKAREKODHAREKETDataTable table = tblKarekodHareketTableAdapter.GetDataBy1();
                 // Filters every movement from GetDataBy1 in memory rather than in the query.
-                rows = table.Select(filtre);
-                grd_rapor.DataSource = rows;
+                grd_rapor.DataSource = table.Select(filtre);
             gv_cikis.RefreshData();
             
         }
