@@ -106,7 +106,7 @@ namespace DevExpress.XtraEditors.Repository
             get { return dataSource; }
             set
             {
-                if (dataSource is IBindingList old) old.ListChanged -= ListChanged;
+                if (ListBindingHelper.GetList(dataSource) is IBindingList old) old.ListChanged -= ListChanged;
                 dataSource = value;
                 if (ListBindingHelper.GetList(value) is IBindingList list) list.ListChanged += ListChanged;
                 OnChanged();
